@@ -1,5 +1,5 @@
 using Microsoft.Practices.Composite.Logging;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Globalization;
 
