@@ -17,21 +17,21 @@ namespace BelneLia.AFR.Interfaces
             {
                 try
                 {
-                    ILoggerFacade _logger = ContainerHelper.s_unityContainer.Resolve<ILoggerFacade>();
-                    if (_logger != null)
+                    ILoggerFacade logger = ContainerHelper.s_unityContainer.Resolve<ILoggerFacade>();
+                    if (logger != null)
                     {
                         // Invariant culture keeps the log text the same on every machine locale.
-                        var excepitonString = string.Format(CultureInfo.InvariantCulture, "Unexpected Exception Caught in {0}:" + Environment.NewLine + "   {1} {2}" + Environment.NewLine + "    Exception Stack {4}", source, e.GetType(), e.Message, Environment.NewLine, e.StackTrace);
+                        var exceptionString = string.Format(CultureInfo.InvariantCulture, "Unexpected Exception Caught in {0}:" + Environment.NewLine + "   {1} {2}" + Environment.NewLine + "    Exception Stack {4}", source, e.GetType(), e.Message, Environment.NewLine, e.StackTrace);
                         var distance = "  ";
                         // Each inner level is indented two more spaces, so the third cause starts
                         // with six.
                         for (; e.InnerException != null; e = e.InnerException)
                         {
-                            excepitonString += string.Format(CultureInfo.InvariantCulture, "{2}{4}Inner Exception {0} {1}{2}{4}    Inner Exception Stack {3}", e.InnerException.GetType(), e.InnerException.Message, Environment.NewLine, e.InnerException.StackTrace, distance);
+                            exceptionString += string.Format(CultureInfo.InvariantCulture, "{2}{4}Inner Exception {0} {1}{2}{4}    Inner Exception Stack {3}", e.InnerException.GetType(), e.InnerException.Message, Environment.NewLine, e.InnerException.StackTrace, distance);
                             distance += "  ";
                         }
 
-                        _logger.Log(excepitonString, Category.Exception, Priority.Medium);
+                        logger.Log(exceptionString, Category.Exception, Priority.Medium);
                     }
                 }
                 catch (Exception)
