@@ -1,6 +1,6 @@
 /// <summary>
-/// Shared version constants; the internal major version "36" matches the suffix of the local
-/// database instance name, so change both together.
+/// Shared version constants; the file version and the local database instance name are built
+/// from the internal version, so they change with it.
 /// </summary>
 internal class AFRVersionInfo
 {
@@ -11,8 +11,8 @@ internal class AFRVersionInfo
 	public const string VisibleVersionName = "V10";
 	public const short CopyrightFrom = 2008;
 	public const short CopyrightTo = 2016;
-	public const string FileVersion = "36.0.0.1019";
+	public const string FileVersion = InternalMajorVersion + "." + InternalMinorVersion + ".0.1019";
 	public const string InternalMajorVersion = "36";
 	public const string InternalMinorVersion = "0";
-	public const string LocalDBInstanceName = "AFRInstance36";
+	public const string LocalDBInstanceName = "AFRInstance" + InternalMajorVersion;
 }
